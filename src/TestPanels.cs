@@ -1,0 +1,63 @@
+using UnityEngine;
+using System.IO;
+using System;
+
+[Serializable()]
+public class TestPanels : MonoBehaviour
+{
+
+
+		public virtual void Start()
+		{
+			;
+		}
+
+
+		public virtual void OnGUI()
+		{
+			// Group is 180x160 centered: offsets are half the size (90, 80), so the box stays
+			// centered at any screen size; child Rects are relative to the group.
+			GUI.BeginGroup(new Rect((Screen.width * .5f - 90), (Screen.height * .5f - 80), 180, 160));
+			GUI.Box(new Rect(0, 0, 180, 160), "");
+			
+
+			if (GUI.Button(new Rect(20, 20, 140, 30), "Open File"))
+				OpenFile();
+
+
+			if (GUI.Button(new Rect(20, 50, 140, 30), "Save File"))
+				SaveFile();
+
+
+			if (GUI.Button(new Rect(20, 80, 140, 30), "Show Warning"))
+			{
+				;
+			}
+
+
+			if (GUI.Button(new Rect(20, 110, 140, 30), "Show Warning 2"))
+			{
+				;
+			}
+			// Must pair with BeginGroup every frame, or IMGUI's clip stack is left unbalanced.
+			GUI.EndGroup();
+		}
+
+
+		public virtual void OpenFile()
+		{
+			;
+		}
+
+
+		public virtual void SaveFile()
+		{
+			;
+		}
+
+
+		public virtual void Main()
+		{
+			;
+		}
+}
