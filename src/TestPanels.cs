@@ -5,6 +5,8 @@ using System;
 [Serializable()]
 public class TestPanels : MonoBehaviour
 {
+		public string path;
+		public string text;
 
 
 		public virtual void Start()
