@@ -33,13 +33,13 @@ public class TestPanels : MonoBehaviour
 
 			if (GUI.Button(new Rect(20, 80, 140, 30), "Show Warning"))
 			{
-				;
+				Debug.LogWarning("Warning");
 			}
 
 
 			if (GUI.Button(new Rect(20, 110, 140, 30), "Show Warning 2"))
 			{
-				;
+				Debug.LogWarning("Warning 2");
 			}
 			// Must pair with BeginGroup every frame, or IMGUI's clip stack is left unbalanced.
 			GUI.EndGroup();
@@ -48,13 +48,14 @@ public class TestPanels : MonoBehaviour
 
 		public virtual void OpenFile()
 		{
-			;
+			text = File.ReadAllText(path);
+			Debug.Log(text);
 		}
 
 
 		public virtual void SaveFile()
 		{
-			;
+			File.WriteAllText(path, text);
 		}
 
 
